@@ -1,0 +1,22 @@
+using Airbnb.Lottie;
+using CoreGraphics;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+
+var interpolator = LOTFloatInterpolatorCallback.WithFromFloat (2, 10);
+interpolator.CurrentProgress = 0.25f;
+var path = new CGPath ();
+var block = LOTPathBlockCallback.WithBlock ((frame, start, end, progress) => progress < 0.5f ? null : path);
+var cache = Runtime.GetINativeObject<ILOTImageCache> (new Cache ().Handle, false);
+cache.SetImage (new UIImage (), "logo");
+var control = new LOTAnimatedControl (new NSCoder ()) { AnimationComp = new LOTComposition () };
+control.SetLayerName ("on", UIControlState.Selected);
+var delegated = new Fixed ();
+var sent = Runtime.objc_msgSend (delegated.Handle, Selector.GetHandle ("pathForFrame:startKeyframe:endKeyframe:interpolatedProgress:"), (nfloat) 0, (nfloat) 0, (nfloat) 1, (nfloat) 0);
+Console.WriteLine ($"float interpolator at 0.25: {interpolator.StartKeyframe (0, 0, 1, 0, 0, 0, 0)}");
+Console.WriteLine ($"path value callback: {LOTPathValueCallback.WithCGPath (path).StartKeyframe (1, 0, 2, 0.5f) == path}");
+Console.WriteLine ($"path block callback at 0.8: {block.StartKeyframe (0, 0, 1, 0.8f) == path}");
+Console.WriteLine ($"image cache: {cache.ImageForKey ("logo") != null}, unknown key: {cache.ImageForKey ("none") == null}");
+Console.WriteLine ($"animated control view: {control.AnimationView != null}, composition: {control.AnimationComp != null}");
+Console.WriteLine ($"path value delegate answers a native send: {(IntPtr) sent == delegated.Path.Handle}");
