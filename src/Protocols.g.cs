@@ -2,6 +2,7 @@ using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
 using UIKit;
+using Messaging = ApiDefinitions.Ios.Messaging;
 
 namespace Airbnb.Lottie {
 	public delegate CGPath LOTPathValueCallbackBlock (nfloat currentFrame, nfloat startKeyframe, nfloat endKeyframe, nfloat interpolatedProgress);
@@ -10,21 +11,36 @@ namespace Airbnb.Lottie {
 	}
 
 	public interface ILOTNumberValueDelegate : ILOTValueDelegate {
-		[Export ("floatValueForFrame:startKeyframe:endKeyframe:interpolatedProgress:startValue:endValue:currentValue:")]
 		nfloat StartKeyframe (nfloat currentFrame, nfloat startKeyframe, nfloat endKeyframe, nfloat interpolatedProgress, nfloat startValue, nfloat endValue, nfloat interpolatedValue);
 	}
 
 	public interface ILOTPathValueDelegate : ILOTValueDelegate {
-		[Export ("pathForFrame:startKeyframe:endKeyframe:interpolatedProgress:")]
 		CGPath StartKeyframe (nfloat currentFrame, nfloat startKeyframe, nfloat endKeyframe, nfloat interpolatedProgress);
 	}
 
 	[Protocol (Name = "LOTImageCache", WrapperType = typeof (LOTImageCacheWrapper))]
 	public interface ILOTImageCache : INativeObject {
-		[Export ("imageForKey:")]
 		UIImage ImageForKey (string key);
-
-		[Export ("setImage:forKey:")]
 		void SetImage (UIImage image, string key);
+	}
+
+	[Protocol]
+	[Register ("LOTValueDelegate", false)]
+	[Model]
+	public class LOTValueDelegate : NSObject, ILOTValueDelegate {
+		[Export ("init")]
+		public LOTValueDelegate () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = false;
+			InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+		}
+	}
+
+	[Protocol]
+	[Register ("LOTPathValueDelegate", false)]
+	[Model]
+	public abstract class LOTPathValueDelegate : LOTValueDelegate, ILOTPathValueDelegate {
+		[Export ("pathForFrame:startKeyframe:endKeyframe:interpolatedProgress:")]
+		public abstract CGPath StartKeyframe (nfloat currentFrame, nfloat startKeyframe, nfloat endKeyframe, nfloat interpolatedProgress);
 	}
 }

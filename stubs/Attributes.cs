@@ -21,7 +21,6 @@ namespace Foundation {
 }
 
 namespace ObjCRuntime {
-	[Flags]
 	public enum BindingImplOptions { GeneratedCode = 1, Optimizable = 2 }
 
 	public class BindingImplAttribute (BindingImplOptions options) : Attribute { }

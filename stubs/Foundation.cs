@@ -7,20 +7,16 @@ namespace Foundation {
 	}
 
 	public class NSObject : INativeObject {
-		IntPtr super_handle;
+		IntPtr? super_handle;
 
 		protected NSObject (NSObjectFlag x) { Handle = Runtime.Alloc (ClassHandle, this); }
 
-		protected NSObject (IntPtr handle)
-		{
-			Handle = handle;
-			Runtime.Native (handle).Peer = this;
-		}
+		protected NSObject (IntPtr handle) => Runtime.Native (Handle = handle).Peer = this;
 
 		public IntPtr Handle { get; private set; }
 		public virtual IntPtr ClassHandle => Class.GetHandle ("NSObject");
 		protected bool IsDirectBinding { get; set; }
-		public IntPtr SuperHandle => super_handle != IntPtr.Zero ? super_handle : super_handle = Runtime.Register ((Handle, ClassHandle));
+		public IntPtr SuperHandle => super_handle ??= Runtime.Register ((Handle, ClassHandle));
 
 		protected void InitializeHandle (IntPtr handle, string initSelector) => Handle = handle;
 	}
@@ -52,7 +48,6 @@ namespace UIKit {
 		protected UIControl (IntPtr handle) : base (handle) { }
 	}
 
-	[Flags]
 	public enum UIControlState : ulong { Normal = 0, Selected = 4 }
 }
 

@@ -41,10 +41,10 @@ namespace ObjCRuntime {
 			block [PathForFrame] = (self, args) => Runtime.ToNative (BlockLiteral.GetTarget<Delegate> ((IntPtr) self ["callback"]).DynamicInvoke (args));
 
 			Runtime.Define ("LOTComposition", root);
-			var view = Runtime.Define ("LOTAnimationView", root);
+			Runtime.Define ("LOTAnimationView", root);
 			var control = Runtime.Define ("LOTAnimatedControl", root);
 			control ["initWithCoder:"] = (self, args) => {
-				self ["animationView"] = Runtime.Alloc (view.Handle, null);
+				self ["animationView"] = Runtime.Alloc (Class.GetHandle ("LOTAnimationView"), null);
 				return self.Handle;
 			};
 			control ["animationView"] = (self, args) => self ["animationView"];

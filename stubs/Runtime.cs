@@ -14,7 +14,6 @@ namespace ObjCRuntime {
 	}
 
 	public class NativeClass : Dictionary<string, Func<NativeObject, object [], object>> {
-		public IntPtr Handle;
 		public NativeClass Super;
 	}
 
@@ -32,20 +31,22 @@ namespace ObjCRuntime {
 
 		internal static void Release (IntPtr handle) => objects [(int) handle] = null;
 
-		internal static object Get (IntPtr handle) => objects [(int) handle] is NativeObject native ? native.Peer : objects [(int) handle];
+		static object At (IntPtr handle) => objects [(int) handle];
 
-		public static NativeObject Native (IntPtr handle) => (NativeObject) objects [(int) handle];
+		internal static object Get (IntPtr handle) => At (handle) is NativeObject native ? native.Peer : At (handle);
+
+		public static NativeObject Native (IntPtr handle) => (NativeObject) At (handle);
 
 		internal static NativeClass Define (string name, NativeClass super)
 		{
 			var cls = new NativeClass { Super = super };
-			classes [name] = cls.Handle = Register (cls);
+			classes [name] = Register (cls);
 			return cls;
 		}
 
 		internal static IntPtr Alloc (IntPtr cls, NSObject peer)
 		{
-			var native = new NativeObject { Class = (NativeClass) objects [(int) cls], Peer = peer };
+			var native = new NativeObject { Class = (NativeClass) At (cls), Peer = peer };
 			return native.Handle = Register (native);
 		}
 
@@ -53,8 +54,8 @@ namespace ObjCRuntime {
 
 		public static object objc_msgSend (IntPtr receiver, IntPtr selector, params object [] args)
 		{
-			var name = (string) objects [(int) selector];
-			if (objects [(int) receiver] is NativeClass cls)
+			var name = (string) At (selector);
+			if (At (receiver) is NativeClass cls)
 				return Send (Native (Alloc (receiver, null)), cls, "+" + name, args);
 			var self = Native (receiver);
 			var type = self.Peer?.GetType ();
@@ -67,8 +68,8 @@ namespace ObjCRuntime {
 
 		public static object objc_msgSendSuper (IntPtr super, IntPtr selector, params object [] args)
 		{
-			var (receiver, cls) = ((IntPtr, IntPtr)) objects [(int) super];
-			return Send (Native (receiver), (NativeClass) objects [(int) cls], (string) objects [(int) selector], args);
+			var (receiver, cls) = ((IntPtr, IntPtr)) At (super);
+			return Send (Native (receiver), (NativeClass) At (cls), (string) At (selector), args);
 		}
 
 		static object Send (NativeObject self, NativeClass cls, string selector, object [] args)
@@ -76,7 +77,7 @@ namespace ObjCRuntime {
 			for (; cls != null; cls = cls.Super)
 				if (cls.TryGetValue (selector, out var method))
 					return method (self, args);
-			throw new InvalidOperationException ("unrecognized selector sent to instance: " + selector);
+			throw new InvalidOperationException ("unrecognized selector " + selector);
 		}
 
 		public static T GetNSObject<T> (IntPtr handle) where T : NSObject =>

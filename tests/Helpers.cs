@@ -3,10 +3,9 @@ using CoreGraphics;
 using UIKit;
 
 public class Cache : LOTImageCache {
-	string key;
-	UIImage image;
-	public override UIImage ImageForKey (string key) => key == this.key ? image : null;
-	public override void SetImage (UIImage image, string key) => (this.image, this.key) = (image, key);
+	readonly Dictionary<string, UIImage> images = new ();
+	public override UIImage ImageForKey (string key) => images.GetValueOrDefault (key);
+	public override void SetImage (UIImage image, string key) => images [key] = image;
 }
 
 public class Fixed : LOTPathValueDelegate {

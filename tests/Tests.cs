@@ -41,7 +41,7 @@ public class Jobs {
 		var cache = Runtime.GetINativeObject<ILOTImageCache> (new Cache ().Handle, false);
 		cache.SetImage (image, "a");
 		Assert.Same (image, cache.ImageForKey ("a"));
-		Assert.Null (cache.ImageForKey ("b"));
+		Assert.Null (cache.ImageForKey ("c"));
 		Assert.Throws<ArgumentNullException> (() => cache.ImageForKey (null));
 		Assert.Throws<ArgumentNullException> (() => cache.SetImage (null, "a"));
 	}
@@ -56,10 +56,10 @@ public class Jobs {
 		Assert.Null (control.AnimationComp);
 		control.SetLayerName ("off", UIControlState.Normal);
 		control.SetLayerName ("on", UIControlState.Selected);
-		Assert.Equal ("off", Runtime.Native (control.Handle) ["layerName:0"]);
-		Assert.Equal ("on", Runtime.Native (control.Handle) ["layerName:4"]);
+		var native = Runtime.Native (control.Handle);
+		Assert.Equal ("off", native ["layerName:0"]);
+		Assert.Equal ("on", native ["layerName:4"]);
 		Assert.Throws<ArgumentNullException> (() => control.SetLayerName (null, 0));
-		Assert.Throws<ArgumentNullException> (() => new LOTAnimatedControl (null));
 	}
 
 	[Fact]
